@@ -408,13 +408,13 @@ namespace PriraRio.Resizer
         }
 
         /// <summary>
-        /// Returns true when cnt * step + start fits in the chosen digit count. For example, 50
-        /// files, step 2 and start 1 give 101, which exceeds 99 for 2 digits and fails, while 3
-        /// digits pass.
+        /// Returns true when the last of cnt counter names, start + (cnt - 1) * step, fits in the
+        /// chosen digit count. For example, 50 files, step 2 and start 1 end at 99, which fits 2
+        /// digits, while 51 files end at 101 and need 3.
         /// </summary>
         private bool CheckCounter(int cnt)
         {
-            decimal val1 = ((decimal)cnt * CounterStep.Value + CounterStart.Value);
+            decimal val1 = ((decimal)(cnt - 1) * CounterStep.Value + CounterStart.Value);
             int val2 = 0;
             switch (Convert.ToInt32(CounterDigits.Value))
             { 

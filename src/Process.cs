@@ -50,8 +50,8 @@ namespace PriraRio.Resizer
                     case 3:
                         {
                             // Mode 3 builds the name from three slots: begin, middle and end. Each
-                            // slot is 1 for fixed text, 2 for the source name without ".jpg", 3
-                            // for the counter, or any other value for nothing.
+                            // slot is 1 for fixed text, 2 for the source name without its
+                            // extension, 3 for the counter, or any other value for nothing.
                             string[] counter = Utility.GetCounterNames((int)rename[1], (int)rename[2], (int)rename[3], files.Length);
                             int begin = (int)rename[4];
                             int mid = (int)rename[5];
@@ -68,9 +68,7 @@ namespace PriraRio.Resizer
                                 }
                                 else if (begin == 2)
                                 {
-                                    // Replace is case-sensitive and removes every occurrence, so
-                                    // "A.JPG" keeps its extension while "a.jpg.jpg" loses both.
-                                    newName.Append(files[i].Replace(".jpg",""));
+                                    newName.Append(System.IO.Path.GetFileNameWithoutExtension(files[i]));
                                 }
                                 else if (begin == 3)
                                 {
@@ -83,7 +81,7 @@ namespace PriraRio.Resizer
                                 }
                                 else if (mid == 2)
                                 {
-                                    newName.Append(files[i].Replace(".jpg", ""));
+                                    newName.Append(System.IO.Path.GetFileNameWithoutExtension(files[i]));
                                 }
                                 else if (mid == 3)
                                 {
@@ -96,7 +94,7 @@ namespace PriraRio.Resizer
                                 }
                                 else if (end == 2)
                                 {
-                                    newName.Append(files[i].Replace(".jpg", ""));
+                                    newName.Append(System.IO.Path.GetFileNameWithoutExtension(files[i]));
                                 }
                                 else if (end == 3)
                                 {
@@ -123,11 +121,11 @@ namespace PriraRio.Resizer
                             // disposed.
                             try
                             {
-                                 System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                 System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                  System.Drawing.Image img2 = ImageUtility.ScaleByPercent(img, (int)parameters[1], watermark);
                                  // The quality is unboxed as long. If the list holds a boxed int,
                                  // the cast throws and the file is skipped.
-                                 ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[2]);
+                                 ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
                                 img.Dispose();
                                 img2.Dispose();
                             }
@@ -146,9 +144,9 @@ namespace PriraRio.Resizer
                         {
                             try
                             {
-                                System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedSize(img, (int)parameters[1], (int)parameters[2], watermark);
-                                ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[3]);
+                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[3]);
                                 img.Dispose();
                                 img2.Dispose();
                             }
@@ -164,9 +162,9 @@ namespace PriraRio.Resizer
                         {
                             try
                             {
-                                System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedWidth(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[2]);
+                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
                                 img.Dispose();
                                 img2.Dispose();
                             }
@@ -182,9 +180,9 @@ namespace PriraRio.Resizer
                         {
                             try
                             {
-                                System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedHeight(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[2]);
+                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
                                 img.Dispose();
                                 img2.Dispose();
                             }
@@ -200,9 +198,9 @@ namespace PriraRio.Resizer
                         {
                             try
                             {
-                                System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedLongest(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[2]);
+                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
                                 img.Dispose();
                                 img2.Dispose();
                             }
@@ -218,7 +216,7 @@ namespace PriraRio.Resizer
                         {
                             try
                             {
-                                System.Drawing.Image img = System.Drawing.Image.FromFile(sDir + "\\" + files[i]);
+                                System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 int boxWidth = (int)parameters[1];
                                 int boxHeight = (int)parameters[2];
 
@@ -245,7 +243,7 @@ namespace PriraRio.Resizer
                                     img2 = ImageUtility.FixedWidth(img, boxWidth, watermark);
                                 }
                                 
-                                ImageUtility.SaveImage(img2, tDir + "\\" + newNames[i], (long)parameters[4]);
+                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[4]);
                                 img.Dispose();
                                 img2.Dispose();
 
