@@ -65,7 +65,6 @@ namespace PriraRio.Resizer
             this.txtSource.ReadOnly = true;
             this.txtSource.Size = new System.Drawing.Size(200, 20);
             this.txtSource.TabIndex = 1;
-            this.txtSource.TextChanged += new System.EventHandler(this.txtSource_TextChanged);
             // 
             // btnSource
             // 

@@ -21,7 +21,7 @@ namespace PriraRio.Resizer
         {
             if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
             {
-                txtSource.Text = folderBrowserDialog1.SelectedPath;
+                ListFiles(folderBrowserDialog1.SelectedPath);
             }
         }
 
@@ -34,13 +34,14 @@ namespace PriraRio.Resizer
         }
 
         /// <summary>
-        /// Lists the JPEG files of the source folder by name, each checked. The extension is
-        /// matched in any case, as Windows does.
+        /// Shows the source folder and lists its JPEG files by name, each checked. The extension
+        /// is matched in any case, as Windows does. Choosing the same folder again lists it anew.
         /// </summary>
-        private void txtSource_TextChanged(object sender, EventArgs e)
+        internal void ListFiles(string folder)
         {
+            txtSource.Text = folder;
             lvFiles.Items.Clear();
-            foreach (string file in Directory.GetFiles(txtSource.Text))
+            foreach (string file in Directory.GetFiles(folder))
             {
                 if (Path.GetExtension(file).ToLower() == ".jpg")
                 {

@@ -64,7 +64,7 @@ namespace PriraRio.Resizer.Tests
         /// </summary>
         public static List<string> Run(frmMain form, string source, string target)
         {
-            Find<TextBox>(form, "txtSource").Text = source;
+            form.ListFiles(source);
             Find<TextBox>(form, "txtTarget").Text = target;
             Button start = Find<Button>(form, "btnStart");
             return Answer(() => start.PerformClick(), () => start.Enabled);
