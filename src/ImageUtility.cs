@@ -295,7 +295,10 @@ namespace PriraRio.Resizer
             // white background set below.
             Bitmap bitmap = new Bitmap(finalW, finalH, PixelFormat.Format24bppRgb);
             //SET RESOLUTION!!!
-            bitmap.SetResolution(imgFrom.HorizontalResolution, imgFrom.VerticalResolution);
+            // A photo that stores no resolution reads as 0 dpi under Mono, which SetResolution
+            // refuses; the bitmap then keeps its own default.
+            if (imgFrom.HorizontalResolution > 0 && imgFrom.VerticalResolution > 0)
+                bitmap.SetResolution(imgFrom.HorizontalResolution, imgFrom.VerticalResolution);
             Graphics g = Graphics.FromImage(bitmap);
 
             // Fills the area the photo does not cover, which is the letterbox bands in FixedSize,

@@ -37,9 +37,7 @@ namespace PriraRio.Resizer.Tests
         }
 
         /// <summary>
-        /// Writes a one-colour JPEG at 72 dpi, as a camera does. Mono's encoder stores no
-        /// resolution, so the JFIF header is set here: the program keeps the photo's resolution,
-        /// and GDI+ under Mono refuses a bitmap of 0 dpi.
+        /// Writes a one-colour JPEG as the encoder does, with no resolution stored.
         /// </summary>
         public static void Jpeg(string path, int width, int height, Color color)
         {
@@ -51,11 +49,7 @@ namespace PriraRio.Resizer.Tests
                     g.Clear(color);
                 }
                 bmp.Save(stream, ImageFormat.Jpeg);
-                byte[] data = stream.ToArray();
-                data[13] = 1;
-                data[15] = 72;
-                data[17] = 72;
-                File.WriteAllBytes(path, data);
+                File.WriteAllBytes(path, stream.ToArray());
             }
         }
 
