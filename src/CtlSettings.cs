@@ -165,7 +165,8 @@ namespace PriraRio.Resizer
         }
 
         /// <summary>
-        /// Locks all custom-name controls, then unlocks them only for Custom (3). For Counter, the
+        /// Locks all custom-name controls, then unlocks them only for Custom (3), where a text box
+        /// opens only beside a segment set to Text, as its combo's handler does. For Counter, the
         /// preview shows the first name that Utility.GetCounterNames produces for the current
         /// start, step and digits.
         /// </summary>
@@ -184,6 +185,7 @@ namespace PriraRio.Resizer
                     break;
                 case 3: //custom
                     cbName1.Enabled = true; cbName2.Enabled = true; cbName3.Enabled = true;
+                    txtName1.Enabled = cbName1.SelectedIndex == 1; txtName2.Enabled = cbName2.SelectedIndex == 1; txtName3.Enabled = cbName3.SelectedIndex == 1;
                     RegeneratPrevName();
                     break;
             }
@@ -553,8 +555,15 @@ namespace PriraRio.Resizer
                 // With no resolver, external DTDs and entities referenced by the chosen file are
                 // not fetched.
                 doc.XmlResolver = null;
-                doc.Load(openFileDialog1.FileName);
-                FillSettings(doc);
+                try
+                {
+                    doc.Load(openFileDialog1.FileName);
+                    FillSettings(doc);
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message);
+                }
             }
         }
 

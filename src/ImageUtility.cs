@@ -214,8 +214,9 @@ namespace PriraRio.Resizer
         }
 
         /// <summary>
-        /// Uses the larger ratio so the photo covers the box, then shifts it by Anchor along the
-        /// overflowing axis. The shift is negative: for Bottom, destY = Height - scaledHeight.
+        /// Uses the larger ratio so the photo covers the Width x Height box, then shifts it by Anchor
+        /// along the overflowing axis, cutting off what falls outside. The shift is negative: for
+        /// Bottom, destY = Height - scaledHeight.
         /// </summary>
         public static Image Crop(Image imgPhoto, int Width, int Height, AnchorPosition Anchor, ArrayList watermark)
         {
@@ -270,10 +271,8 @@ namespace PriraRio.Resizer
             int destWidth = (int)(sourceWidth * nPercent);
             int destHeight = (int)(sourceHeight * nPercent);
 
-            // The canvas is passed as destWidth x destHeight, the scaled photo size, not Width x
-            // Height. The negative offset therefore shifts the photo within a canvas of its own
-            // size.
-            return ResizedBitmap(imgPhoto, new Rectangle(sourceX, sourceY, sourceWidth, sourceHeight), destWidth, destHeight, destX, destY, destWidth, destHeight, watermark);
+            // The canvas is the requested box, so the negative offset crops the overflowing side.
+            return ResizedBitmap(imgPhoto, new Rectangle(sourceX, sourceY, sourceWidth, sourceHeight), destWidth, destHeight, destX, destY, Width, Height, watermark);
         }
         #endregion
 
@@ -385,6 +384,7 @@ namespace PriraRio.Resizer
                             pointPos1.X = pointPos.X + 1;
                             pointPos1.Y = pointPos.Y + 1;
                             g.DrawString((string)watermark[6], (Font)watermark[4], brush1, pointPos1, StrFormat);
+                            brush1.Dispose();
                         }
                         g.DrawString((string)watermark[6], (Font)watermark[4], brush, pointPos, StrFormat);
                     }
@@ -441,12 +441,12 @@ namespace PriraRio.Resizer
                         }
 
                     }
+                    brush.Dispose();
+                    StrFormat.Dispose();
                 }
 
             }
 
-            // The brushes and StringFormat created above are not disposed here, only the Graphics
-            // object and the attributes.
             g.Dispose();
             imageAttributes.Dispose();
             return bitmap;
@@ -500,9 +500,9 @@ namespace PriraRio.Resizer
             Bitmap b = new Bitmap(img.Width, img.Height, PixelFormat.Format24bppRgb);
 
             Graphics g = Graphics.FromImage(b);
-            // DrawImage(img, x, y) scales by the DPI ratio, so a source whose DPI differs from the
-            // new bitmap's may not fill it exactly.
-            g.DrawImage(img, 0, 0);
+            // Drawing into the photo's pixel size keeps it unscaled whatever its DPI, so it fills
+            // the new bitmap exactly.
+            g.DrawImage(img, 0, 0, img.Width, img.Height);
             g.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias; //Set Anti aliasing for fonts
 
 
@@ -516,6 +516,7 @@ namespace PriraRio.Resizer
                     pointPos1.X = pointPos.X + 1;
                     pointPos1.Y = pointPos.Y + 1;
                     g.DrawString(text, font, brush1, pointPos1, StrFormat);
+                    brush1.Dispose();
                 }
                 g.DrawString(text, font, brush, pointPos, StrFormat);
             }
@@ -558,14 +559,17 @@ namespace PriraRio.Resizer
                         imagePos.Y = img.Height - offY - imgWaterMark.Height;
                     }
 
-                    // Unlike ResizedBitmap, this draws at a point, so the watermark is scaled
-                    // according to its DPI.
-                    g.DrawImage(imgWaterMark, imagePos);
+                    // As in ResizedBitmap, a rectangle of the watermark's pixel size keeps it
+                    // unscaled whatever its DPI.
+                    g.DrawImage(imgWaterMark, new Rectangle(imagePos, imgWaterMark.Size));
                     imgWaterMark.Dispose();
 
                 }
 
             }
+            g.Dispose();
+            brush.Dispose();
+            StrFormat.Dispose();
             return b;
 
         }

@@ -20,8 +20,8 @@ namespace PriraRio.Resizer
         /// </summary>
         public static void DoResize(BackgroundWorker bw, DoWorkEventArgs e,string sDir, string tDir, string[] files, ArrayList parameters, ArrayList rename,ArrayList watermark)
         {
-            // Cancellation is checked only once, before any work starts. Once the loop has begun,
-            // it runs to the end.
+            // Cancellation is checked before any work starts and again before each file. A run
+            // cancelled midway stops at the next file and is marked cancelled.
             if (bw.CancellationPending)
             {
                 e.Cancel = true;
@@ -114,23 +114,25 @@ namespace PriraRio.Resizer
                 switch ((int)parameters[0])
                 {
                     case 1://scale
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
-                            // A file that fails to load or convert is skipped silently, and
-                            // progress still advances. If an exception occurs, the images are not
-                            // disposed.
+                            // A file that fails to load, convert or save is reported and skipped,
+                            // and progress still advances. If an exception occurs, the images are
+                            // not disposed.
                             try
                             {
                                  System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                  System.Drawing.Image img2 = ImageUtility.ScaleByPercent(img, (int)parameters[1], watermark);
                                  // The quality is unboxed as long. If the list holds a boxed int,
                                  // the cast throws and the file is skipped.
-                                 ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
+                                 if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]))
+                                     MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
                             }
-                            catch
+                            catch (System.Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
                             }
                             // Progress is multiplied before dividing, so integer division still
                             // reaches 100 on the last file. For 3 files it reports 33, 66, 100.
@@ -140,79 +142,87 @@ namespace PriraRio.Resizer
                         }
                         break;
                     case 2://fixed size
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
                             try
                             {
                                 System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedSize(img, (int)parameters[1], (int)parameters[2], watermark);
-                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[3]);
+                                if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[3]))
+                                    MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
                             }
-                            catch
+                            catch (System.Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
                             }
                             int prog = (i + 1) * 100 / files.Length;
                             bw.ReportProgress(prog);
                         }
                         break;
                     case 3://fixed width
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
                             try
                             {
                                 System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedWidth(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
+                                if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]))
+                                    MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
                             }
-                            catch
+                            catch (System.Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
                             }
                             int prog = (i + 1) * 100 / files.Length;
                             bw.ReportProgress(prog);
                         }
                         break;
                     case 4://fixed height
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
                             try
                             {
                                 System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedHeight(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
+                                if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]))
+                                    MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
                             }
-                            catch
+                            catch (System.Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
                             }
                             int prog = (i + 1) * 100 / files.Length;
                             bw.ReportProgress(prog);
                         }
                         break;
                     case 5://fixed longest
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
                             try
                             {
                                 System.Drawing.Image img = System.Drawing.Image.FromFile(System.IO.Path.Combine(sDir, files[i]));
                                 System.Drawing.Image img2 = ImageUtility.FixedLongest(img, (int)parameters[1], watermark);
-                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]);
+                                if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[2]))
+                                    MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
                             }
-                            catch
+                            catch (System.Exception ex)
                             {
+                                MessageBox.Show(ex.Message);
                             }
                             int prog = (i + 1) * 100 / files.Length;
                             bw.ReportProgress(prog);
                         }
                         break;
                     case 6://fixed box
-                        for (int i = 0; i < files.Length; i++)
+                        for (int i = 0; i < files.Length && !bw.CancellationPending; i++)
                         {
                             try
                             {
@@ -243,15 +253,16 @@ namespace PriraRio.Resizer
                                     img2 = ImageUtility.FixedWidth(img, boxWidth, watermark);
                                 }
                                 
-                                ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[4]);
+                                if (!ImageUtility.SaveImage(img2, System.IO.Path.Combine(tDir, newNames[i]), (long)parameters[4]))
+                                    MessageBox.Show("Could not save " + newNames[i] + "!");
                                 img.Dispose();
                                 img2.Dispose();
 
                             }
                             catch (System.Exception ex)
                             {
-                                // Only this mode reports errors, and it shows a modal box from the
-                                // worker thread for each failing file.
+                                // Like every mode, it shows a modal box from the worker thread for
+                                // each failing file.
                                 MessageBox.Show(ex.Message);
                             }
                             int prog = (i + 1) * 100 / files.Length;
@@ -259,6 +270,7 @@ namespace PriraRio.Resizer
                         }
                         break;
                 }
+                e.Cancel = bw.CancellationPending;
             }
         }
 

@@ -56,8 +56,8 @@ namespace PriraRio.Resizer
         /// </summary>
         private System.Drawing.Font font = new Font("Tahoma", 9f);
         /// <summary>
-        /// Pixel spacings taken from spacingS and spacingT. They are 0 when a box is empty or
-        /// cannot be parsed, and negative numbers are accepted.
+        /// Pixel spacings taken from spacingS and spacingT. They are 0 when a box is empty, holds
+        /// only the minus sign being typed, or cannot be parsed, and negative numbers are accepted.
         /// </summary>
         private int offX = 0;
         private int offY = 0;
@@ -75,7 +75,9 @@ namespace PriraRio.Resizer
             // The handler is already wired, so this first selection ("100") also draws the first
             // preview at full opacity.
             cbTrans.SelectedIndex = 0;
-            lblText.Text = lblText.Font.Name + ", " + lblText.Font.Size.ToString() + ", " + lblText.Font.Style;
+            // The caption and sample show the watermark font, at the label's own size.
+            lblText.Font = new Font(font.Name, lblText.Font.Size, font.Style);
+            lblText.Text = lblText.Font.Name + ", " + font.Size.ToString() + ", " + font.Style;
         }
 
         private void btnFont_Click(object sender, EventArgs e)
@@ -115,12 +117,15 @@ namespace PriraRio.Resizer
             // Percent to alpha, rounded to even: "70" gives 178.5, which becomes 178, and "50"
             // gives 127.5, which becomes 128. With no selected item the value is 0.
             tr = Convert.ToInt32(255.0 * (Convert.ToDouble(cbTrans.SelectedItem) / 100.0));
+            // The previous preview is released once replaced; the clean sample in img is kept.
+            Image old = pictureBox1.Image;
             pictureBox1.Image = ImageUtility.DrawWtermark(img, font, lblText.ForeColor, txtMark.Text, offX, offY, s, t, tr, cbShadow.Checked, txtImage.Text);
+            if (old != img) old.Dispose();
         }
 
         private void spacingS_TextChanged(object sender, EventArgs e)
         {
-            if (spacingS.Text != "")
+            if (spacingS.Text != "" && spacingS.Text != "-")
             {
                 try
                 {
@@ -144,7 +149,7 @@ namespace PriraRio.Resizer
 
         private void spacingT_TextChanged(object sender, EventArgs e)
         {
-            if (spacingT.Text != "")
+            if (spacingT.Text != "" && spacingT.Text != "-")
             {
                 try
                 {
@@ -241,8 +246,8 @@ namespace PriraRio.Resizer
             string fi = EXBuilder.GetXmlValue(nod, "FontStyle");
             float fg = (float)EXBuilder.GetXmlDouble(nod, "FontSize");
             FontStyle fs = FontStyle.Regular;
-            // Only single style names are matched. Any other value, including an empty one, leaves
-            // Regular.
+            // Single style names are matched here, and a combined one such as "Bold, Italic" is
+            // parsed. Any other value, including an empty one, leaves Regular.
             switch (fi)
             {
                 case "Regular": break;
@@ -250,6 +255,7 @@ namespace PriraRio.Resizer
                 case "Italic": fs = FontStyle.Italic; break;
                 case "Strikeout": fs = FontStyle.Strikeout; break;
                 case "Underline": fs = FontStyle.Underline; break;
+                default: Enum.TryParse(fi, out fs); break;
             }
             font = new Font(fk, fg, fs);
             System.Drawing.Font f = new Font(font.Name, lblText.Font.Size, font.Style);
@@ -324,7 +330,7 @@ namespace PriraRio.Resizer
 
         /// <summary>
         /// Text and image sources are kept exclusive. Choosing image empties the text, which
-        /// redraws through txtMark_TextChanged, and choosing text empties the path.
+        /// redraws through txtMark_TextChanged, and choosing text empties the path and redraws.
         /// </summary>
         private void rbSrc2_CheckedChanged(object sender, EventArgs e)
         {
@@ -339,6 +345,7 @@ namespace PriraRio.Resizer
                 btnSelectImage.Enabled = false;
                 txtMark.Enabled = true;
                 txtImage.Text = "";
+                ReDrawWatermark(null, null);
             }
         }
 

@@ -1,3 +1,5 @@
+using System.Collections;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -44,6 +46,44 @@ namespace PriraRio.Resizer.Tests
                     }
                 }
             }
+        }
+
+        [Fact]
+        public void A_photo_that_cannot_be_read_or_saved_is_reported_and_the_others_are_written()
+        {
+            string source = Ui.Folder(), target = Ui.Folder();
+            Ui.Jpeg(Path.Combine(source, "a.jpg"), 200, 100, Color.Red);
+            File.WriteAllText(Path.Combine(source, "broken.jpg"), "not a photo");
+            using (frmMain form = Ui.Open())
+            {
+                Ui.Find<RadioButton>(form, "rbFixedW").Checked = true;
+                Ui.Find<TextBox>(form, "txtRFixW").Text = "100";
+
+                Assert.Equal(2, Ui.Run(form, source, target).Count);
+                Assert.Equal(new[] { "a.jpg" }, Directory.GetFiles(target).Select(Path.GetFileName));
+
+                Directory.Delete(target, true);
+                Assert.Contains("Could not save a.jpg!", Ui.Run(form, source, target));
+            }
+        }
+
+        [Fact]
+        public void A_cancel_during_the_batch_stops_before_the_next_photo_and_marks_the_run_cancelled()
+        {
+            string source = Ui.Folder(), target = Ui.Folder();
+            string[] files = { "a.jpg", "b.jpg", "c.jpg" };
+            foreach (string name in files)
+            {
+                Ui.Jpeg(Path.Combine(source, name), 40, 30, Color.Red);
+            }
+            BackgroundWorker worker = new BackgroundWorker { WorkerReportsProgress = true, WorkerSupportsCancellation = true };
+            worker.ProgressChanged += (s, e) => worker.CancelAsync();
+            DoWorkEventArgs run = new DoWorkEventArgs(null);
+
+            Process.DoResize(worker, run, source, target, files, new ArrayList { 1, 50, 75L }, new ArrayList { 1 }, null);
+
+            Assert.True(run.Cancel);
+            Assert.Equal(new[] { "a.jpg" }, Directory.GetFiles(target).Select(Path.GetFileName));
         }
 
         [Fact]

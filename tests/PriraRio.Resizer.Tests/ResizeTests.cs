@@ -27,6 +27,26 @@ namespace PriraRio.Resizer.Tests
             }
         }
 
+        [Fact]
+        public void Crop_fills_the_whole_box_and_cuts_off_the_side_away_from_the_anchor()
+        {
+            using (Bitmap photo = new Bitmap(400, 200))
+            {
+                photo.SetResolution(72, 72);
+                using (Graphics g = Graphics.FromImage(photo))
+                {
+                    g.Clear(Color.Red);
+                    g.FillRectangle(Brushes.Blue, 0, 0, 100, 200);
+                }
+                using (Bitmap box = (Bitmap)ImageUtility.Crop(photo, 100, 100, ImageUtility.AnchorPosition.Right, null))
+                {
+                    Assert.Equal(new Size(100, 100), box.Size);
+                    Assert.Equal(Color.Red.ToArgb(), box.GetPixel(5, 50).ToArgb());
+                    Assert.Equal(Color.Red.ToArgb(), box.GetPixel(95, 50).ToArgb());
+                }
+            }
+        }
+
         [Theory]
         [InlineData("rbModeLimit", 100, 50)]
         [InlineData("rbModeFill", 200, 100)]

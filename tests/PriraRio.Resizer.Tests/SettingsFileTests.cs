@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Drawing;
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
@@ -50,6 +51,18 @@ namespace PriraRio.Resizer.Tests
                 {
                     Assert.Equal((IEnumerable)before[i], (IEnumerable)after[i]);
                 }
+            }
+        }
+
+        [Fact]
+        public void Opening_a_file_that_is_not_well_formed_shows_its_error_and_leaves_the_settings()
+        {
+            string bad = Path.Combine(Ui.Folder(), "bad.xml");
+            File.WriteAllText(bad, "<PriraRio><Resize");
+            using (frmMain form = Ui.Open())
+            {
+                Assert.Single(Ui.Answer(() => Ui.Find<Button>(form, "btnOpenConfig").PerformClick(), file: bad));
+                Assert.True(Ui.Find<RadioButton>(form, "rbPercentual").Checked);
             }
         }
 

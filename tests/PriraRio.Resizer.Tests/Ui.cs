@@ -66,9 +66,9 @@ namespace PriraRio.Resizer.Tests
 
         /// <summary>
         /// Runs the action, then pumps the window's messages until the condition holds. Each message
-        /// box shown meanwhile is closed, and its text returned.
+        /// box shown meanwhile is closed, and its text returned; a file dialog is given the file.
         /// </summary>
-        public static List<string> Answer(Action action, Func<bool> until = null)
+        public static List<string> Answer(Action action, Func<bool> until = null, string file = null)
         {
             List<string> texts = new List<string>();
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 20 };
@@ -78,6 +78,11 @@ namespace PriraRio.Resizer.Tests
                 {
                     texts.Add((string)box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(box));
                     box.Close();
+                }
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "DialogForm").ToList())
+                {
+                    dialog.Controls.Cast<Control>().Last(c => c.GetType() == typeof(ComboBox)).Text = file;
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Open").PerformClick();
                 }
             };
             timer.Start();
