@@ -611,7 +611,7 @@ namespace PriraRio.Resizer
             this.rbModeFill.TabIndex = 1;
             this.rbModeFill.Text = "Fill";
             this.rbModeFill.UseVisualStyleBackColor = true;
-            this.rbModeFill.CheckedChanged += new System.EventHandler(this.rbLimitFill_CheckedChanged);
+            this.rbModeFill.CheckedChanged += new System.EventHandler(this.rbModeFill_CheckedChanged);
             // 
             // rbModeLimit
             // 

@@ -615,7 +615,7 @@ namespace PriraRio.Resizer
 
         }
 
-        private void rbLimitFill_CheckedChanged(object sender, EventArgs e)
+        private void rbModeFill_CheckedChanged(object sender, EventArgs e)
         {
 
         }
