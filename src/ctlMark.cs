@@ -242,22 +242,22 @@ namespace PriraRio.Resizer
         public void FillControl(XmlNode nod)
         {
             EXBuilder.CtlFromXmlNode(nod, this);
-            string fk = EXBuilder.GetXmlValue(nod, "FontName");
-            string fi = EXBuilder.GetXmlValue(nod, "FontStyle");
-            float fg = (float)EXBuilder.GetXmlDouble(nod, "FontSize");
+            string fontName = EXBuilder.GetXmlValue(nod, "FontName");
+            string styleName = EXBuilder.GetXmlValue(nod, "FontStyle");
+            float fontSize = (float)EXBuilder.GetXmlDouble(nod, "FontSize");
             FontStyle fs = FontStyle.Regular;
             // Single style names are matched here, and a combined one such as "Bold, Italic" is
             // parsed. Any other value, including an empty one, leaves Regular.
-            switch (fi)
+            switch (styleName)
             {
                 case "Regular": break;
                 case "Bold": fs = FontStyle.Bold; break;
                 case "Italic": fs = FontStyle.Italic; break;
                 case "Strikeout": fs = FontStyle.Strikeout; break;
                 case "Underline": fs = FontStyle.Underline; break;
-                default: Enum.TryParse(fi, out fs); break;
+                default: Enum.TryParse(styleName, out fs); break;
             }
-            font = new Font(fk, fg, fs);
+            font = new Font(fontName, fontSize, fs);
             System.Drawing.Font f = new Font(font.Name, lblText.Font.Size, font.Style);
             this.lblText.Font = f;
             this.lblText.Text = f.Name + ", " + font.Size.ToString() + ", " + font.Style;
