@@ -341,9 +341,8 @@ namespace PriraRio.Resizer
                     else if (hPos == 2)//CENTER
                     {
                         StrFormat.Alignment = StringAlignment.Center;
-                        // Integer division already truncates, so ToInt32 leaves the value
-                        // unchanged. Odd widths round down, so 801 gives 400.
-                        int valCalc = System.Convert.ToInt32(finalW / 2);
+                        // Integer division rounds odd widths down, so 801 gives 400.
+                        int valCalc = finalW / 2;
                         pointPos.X = valCalc + offX;
                     }
                     else if (hPos == 3)//RIGHT
@@ -362,7 +361,7 @@ namespace PriraRio.Resizer
                     else if (vPos == 2)
                     {
                         StrFormat.LineAlignment = StringAlignment.Center;
-                        int valCalc = System.Convert.ToInt32(finalH / 2);
+                        int valCalc = finalH / 2;
                         pointPos.Y = offY + valCalc;
                     }
                     else if (vPos == 3)
@@ -405,7 +404,7 @@ namespace PriraRio.Resizer
 
                                 // Centres the watermark image by subtracting half its own width.
                                 // Text needs no such step because its alignment handles centring.
-                                int valCalc = System.Convert.ToInt32(finalW / 2) - System.Convert.ToInt32(imgWaterMark.Width / 2);
+                                int valCalc = finalW / 2 - imgWaterMark.Width / 2;
                                 imagePos.X = valCalc + offX;
 
                             }
@@ -420,7 +419,7 @@ namespace PriraRio.Resizer
                             else if (vPos == 2)
                             {
 
-                                int valCalc = System.Convert.ToInt32(finalH / 2) - System.Convert.ToInt32(imgWaterMark.Height / 2);
+                                int valCalc = finalH / 2 - imgWaterMark.Height / 2;
                                 imagePos.Y = offY + valCalc;
 
 
@@ -473,7 +472,7 @@ namespace PriraRio.Resizer
             else if (horizontalP == 2)//CENTER
             {
                 StrFormat.Alignment = StringAlignment.Center;
-                int valCalc = System.Convert.ToInt32(img.Width / 2);
+                int valCalc = img.Width / 2;
                 pointPos.X = valCalc + offX;
             }
             else if (horizontalP == 3)//RIGHT
@@ -488,7 +487,7 @@ namespace PriraRio.Resizer
             else if (verticalP == 2)
             {
                 StrFormat.LineAlignment = StringAlignment.Center;
-                int valCalc = System.Convert.ToInt32(img.Height / 2);
+                int valCalc = img.Height / 2;
                 pointPos.Y = offY + valCalc;
             }
             else if (verticalP == 3)
@@ -533,7 +532,7 @@ namespace PriraRio.Resizer
                     else if (horizontalP == 2)//CENTER
                     {
 
-                        int valCalc = System.Convert.ToInt32(img.Width / 2) - System.Convert.ToInt32(imgWaterMark.Width / 2);
+                        int valCalc = img.Width / 2 - imgWaterMark.Width / 2;
                         imagePos.X = valCalc + offX;
 
                     }
@@ -548,7 +547,7 @@ namespace PriraRio.Resizer
                     else if (verticalP == 2)
                     {
 
-                        int valCalc = System.Convert.ToInt32(img.Height / 2) - System.Convert.ToInt32(imgWaterMark.Height / 2);
+                        int valCalc = img.Height / 2 - imgWaterMark.Height / 2;
                         imagePos.Y = offY + valCalc;
 
 
