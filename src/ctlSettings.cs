@@ -201,7 +201,7 @@ namespace PriraRio.Resizer
         public bool FillResizeParameters()
         {
             ParsResize.Clear();
-            int val1, val2, val3;
+            int val1, val2;
             if (rbPercentual.Checked)
             {
                 if (txtRPerc.Text != "")
@@ -416,7 +416,7 @@ namespace PriraRio.Resizer
         /// </summary>
         private bool CheckCounter(int cnt)
         {
-            decimal val1 = ((decimal)(cnt - 1) * CounterStep.Value + CounterStart.Value);
+            decimal val1 = (cnt - 1) * CounterStep.Value + CounterStart.Value;
             int val2 = 0;
             switch (Convert.ToInt32(CounterDigits.Value))
             { 
@@ -446,7 +446,7 @@ namespace PriraRio.Resizer
                     val2 = 9999999;
                     break;
             }
-            if (val1 > (decimal)val2)
+            if (val1 > val2)
             {
                 return false;
             }
